@@ -97,8 +97,7 @@ namespace nsLANVEMEX
                                };
         /// <summary>
         /// Each row is one pair of stop and target distances, stop first. From the third row on,
-        /// each value is twice the previous one less 3 or 5, for example 19*2-3=35 and 41*2-5=77...
-        /// no: 73, which is 41*2-9.
+        /// each stop is twice the one before it less 3, and each target twice the one before it less 9.
         /// </summary>
         public static int[,] Sl_Pt_Vec = {  {  9,  22 },      // 1Doji
                                     { 11,  25 },      // 1Thanksgiving
