@@ -86,7 +86,7 @@ namespace nsLANVEMEX
                                 };
         /// <summary>
         /// Each row pairs two periods in the same order as the table above; every row from the
-        /// second on doubles both values of the row before it.
+        /// third on doubles both values of the row before it.
         /// </summary>
         public static int[,] NinzaDefVec = {  {  3,  1 },      // ET-143   ED=13
                                        {  4,  2 },      // ET-21
