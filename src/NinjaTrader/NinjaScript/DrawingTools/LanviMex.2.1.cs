@@ -26,7 +26,7 @@ namespace nsLANVEMEX
     static class SecRec 
     {
         /// <summary>
-        /// The four fields below hold the vendor and product details shown to the user. They are
+        /// The fields below hold the vendor and product details shown to the user. They are
         /// not readonly, so any code can overwrite them.
         /// </summary>
         public static string vName = "SampleVendor";
